@@ -24,7 +24,7 @@ namespace FoldingFromTray.Tests
 
         static string[] Listed(ServiceFinder finder)
         {
-            return finder.ListBox1.Items.Cast<object>().Select(item => item.ToString()).OrderBy(name => name, StringComparer.Ordinal).ToArray();
+            return Sorted(finder.ListBox1.Items.Cast<object>().Select(item => item.ToString()).ToArray());
         }
 
         static string[] Sorted(string[] names)
