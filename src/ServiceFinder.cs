@@ -23,6 +23,7 @@ namespace FoldingFromTray
             RegistryKey registry = Registry.LocalMachine.OpenSubKey(@"SYSTEM\CurrentControlSet\Services\", false);
             object key;
             var names = registry.GetSubKeyNames();
+            registry.Close();
             for (int i = 0; i <= names.Length - 1; i++)
             {
                 key = names[i];
