@@ -21,20 +21,17 @@ namespace FoldingFromTray
         {
             // Read-only access to HKLM; each subkey name is one installed service name.
             RegistryKey registry = Registry.LocalMachine.OpenSubKey(@"SYSTEM\CurrentControlSet\Services\", false);
-            object key;
             var names = registry.GetSubKeyNames();
             registry.Close();
             for (int i = 0; i <= names.Length - 1; i++)
             {
-                key = names[i];
                 // A Collection without keys accepts duplicates, and its enumeration keeps the
                 // registry's order.
-                KeyCol.Add(key, null, null, null);
+                KeyCol.Add(names[i], null, null, null);
             }
 
-            foreach (object tmpKey in KeyCol)
+            foreach (object key in KeyCol)
             {
-                key = tmpKey;
                 // InStr is 1-based, so "== 1" means the name starts with the prefix, and the
                 // comparison is case-sensitive: "home" matches only lower case. A name matching
                 // several prefixes is still added once, because of the else-if chain.
@@ -70,20 +67,17 @@ namespace FoldingFromTray
             // Rebuilt from KeyCol rather than rereading the registry, so services added after the
             // form loaded never show up until it is reopened.
             ListBox1.Items.Clear();
-            object key;
             if (CheckBox1.Checked)
             {
-                foreach (object tmpKey in KeyCol)
+                foreach (object key in KeyCol)
                 {
-                    key = tmpKey;
                     ListBox1.Items.Add(key);
                 }
             }
             else if (!CheckBox1.Checked)
             {
-                foreach (object tmpKey in KeyCol)
+                foreach (object key in KeyCol)
                 {
-                    key = tmpKey;
                     // The same prefix filter as the load handler; both lists must change together,
                     // or unchecking "Show all" would give a different list than the one shown on
                     // opening.
