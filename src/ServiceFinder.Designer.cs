@@ -1,4 +1,3 @@
-using System;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace FoldingFromTray
@@ -83,15 +82,14 @@ namespace FoldingFromTray
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = CheckBox1_CheckedChanged;
                 if (_CheckBox1 != null)
                 {
-                    _CheckBox1.CheckedChanged -= value2;
+                    _CheckBox1.CheckedChanged -= CheckBox1_CheckedChanged;
                 }
                 _CheckBox1 = value;
                 if (_CheckBox1 != null)
                 {
-                    _CheckBox1.CheckedChanged += value2;
+                    _CheckBox1.CheckedChanged += CheckBox1_CheckedChanged;
                 }
             }
         }
@@ -105,15 +103,14 @@ namespace FoldingFromTray
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
                 if (_Button1 != null)
                 {
-                    _Button1.Click -= value2;
+                    _Button1.Click -= Button1_Click;
                 }
                 _Button1 = value;
                 if (_Button1 != null)
                 {
-                    _Button1.Click += value2;
+                    _Button1.Click += Button1_Click;
                 }
             }
         }
