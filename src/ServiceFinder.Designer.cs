@@ -33,7 +33,7 @@ namespace FoldingFromTray
             // 
             // CheckBox1
             // 
-            _CheckBox1.AutoSize = true;
+            CheckBox1.AutoSize = true;
             CheckBox1.Location = new System.Drawing.Point(437, 176);
             CheckBox1.Name = "CheckBox1";
             CheckBox1.Size = new System.Drawing.Size(69, 17);
